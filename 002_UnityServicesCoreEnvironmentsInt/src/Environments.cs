@@ -18,5 +18,7 @@ namespace Unity.Services.Core.Environments.Internal
         {
             set => m_Current = value;
         }
+
+        string IEnvironments.Current => m_Current;
     }
 }

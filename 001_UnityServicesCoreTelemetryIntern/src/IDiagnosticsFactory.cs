@@ -1,0 +1,6 @@
+namespace Unity.Services.Core.Telemetry.Internal
+{
+    public interface IDiagnosticsFactory
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Unity.Services.Core.Internal
+{
+    public interface IServiceComponent
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Unity.Services.Core.Environments.Internal
+{
+    public interface IEnvironments
+    {
+        string Current { get; }
+    }
+}
