@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Diagnostics;
 using Unity.Services.Core.Internal;
-using Unity.Services.Core.Telemetry.Internal;
 
 namespace Unity.Services.Core.Telemetry.Internal {
     /// <summary>
