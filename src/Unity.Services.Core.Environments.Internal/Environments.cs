@@ -6,7 +6,7 @@ namespace Unity.Services.Core.Environments.Internal
     internal class Environments : IEnvironments, IServiceComponent
     {
         /// <summary>
-        /// Hidden from debugger variable views; shown code writes it only through Current.
+        /// Hidden from debugger variable views; written only through Current.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         string m_Current;
